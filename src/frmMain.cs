@@ -53,6 +53,7 @@ namespace Imgdl_c
             if (saveform)
             {
                 reg.getpos(this.Size.Height, this.Size.Width);
+                this.StartPosition = FormStartPosition.Manual;
                 this.Location = new Point(reg.posx, reg.posy);
             }
             else

@@ -1,0 +1,85 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
+using System.Threading;
+using System.Windows.Forms;
+
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Imgdl_c.Tests
+{
+    //Drives the program's windows the way a user does
+    static class ui
+    {
+        //Runs the body on its own STA thread, as the program's UI thread
+        public static void run(Action body)
+        {
+            Exception err = null;
+            Thread t = new Thread(() => { try { body(); } catch (Exception e) { err = e; } });
+            t.SetApartmentState(ApartmentState.STA);
+            t.Start();
+            if (!t.Join(60000)) throw new TimeoutException("UI thread hung");
+            if (err != null) ExceptionDispatchInfo.Capture(err).Throw();
+        }
+
+        public static frmMain start()
+        {
+            frmMain f = new frmMain();
+            f.Show();
+            Application.DoEvents();
+            return f;
+        }
+
+        public static T get<T>(Control f, string name) where T : Control
+        {
+            return (T)f.Controls.Find(name, true)[0];
+        }
+
+        public static object field(object o, string name)
+        {
+            return o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
+        }
+
+        //Clicks a menu item of the main menu by its path of texts
+        public static ToolStripMenuItem menu(Form f, params string[] path)
+        {
+            ToolStripItemCollection items = f.MainMenuStrip.Items;
+            ToolStripMenuItem item = null;
+            foreach (string text in path)
+            {
+                item = items.OfType<ToolStripMenuItem>().First(i => i.Text == text);
+                items = item.DropDownItems;
+            }
+            item.PerformClick();
+            Application.DoEvents();
+            return item;
+        }
+
+        public static Form open(string name)
+        {
+            return Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Name == name || f.Text == name);
+        }
+
+        //Waits on another thread for a window and hands it to act on the window's own thread
+        public static Thread answer(string name, Action<Form> act)
+        {
+            Thread t = new Thread(() =>
+            {
+                for (int i = 0; i < 600; i++)
+                {
+                    Form f = open(name);
+                    if (f != null && f.IsHandleCreated)
+                    {
+                        f.Invoke((Action)(() => act(f)));
+                        return;
+                    }
+                    Thread.Sleep(50);
+                }
+            });
+            t.IsBackground = true;
+            t.Start();
+            return t;
+        }
+    }
+}
