@@ -193,14 +193,14 @@ namespace Imgdl_c
                 data.Dispose();
                 read.Dispose();
                 string[] arr = imgdata.Split(new Char[] { ':' });
-                string onver = arr[0].Replace(".", "");
-                string appver = System.Windows.Forms.Application.ProductVersion.Replace(".", "");
+                string onver = arr[0];
+                string appver = System.Windows.Forms.Application.ProductVersion;
 
-                // Versions are compared as integers after removing the dots, so "1.2.10" becomes
-                // 1210 and "1.3.0" becomes 130. Differing part lengths can therefore order
-                // versions wrongly. A non-numeric value throws and is reported as unavailable.
-                int conver = Convert.ToInt32(onver);
-                int currver = Convert.ToInt32(appver);
+                // Versions are compared part by part, so "1.2.10" is newer than "1.2.9" and
+                // "0.9.10.0" is older than "1.0.0.0". A value that is no version throws and is
+                // reported as unavailable.
+                Version conver = new Version(onver);
+                Version currver = new Version(appver);
                 
                 if (conver > currver)
                 {
@@ -213,12 +213,12 @@ namespace Imgdl_c
                     newupdate = 2;
                 }
 
-                // 0 is kept from the field's start value when a check fails. A later failure still
-                // returns the result of the previous successful check.
+                // A failed check sets 0 in the catch below, whatever an earlier check gave.
                 return newupdate;
             }
             catch
             {
+                newupdate = 0;
                 statlbl("Unable to obtain online version", 2);
                 return newupdate;
             }
@@ -575,9 +575,9 @@ namespace Imgdl_c
             try
             {
                 string root = Path.GetFullPath(basedir);
-                if (!root.EndsWith("\\"))
+                if (!root.EndsWith(Path.DirectorySeparatorChar.ToString()))
                 {
-                    root += "\\";
+                    root += Path.DirectorySeparatorChar;
                 }
                 string full = Path.GetFullPath(target);
                 // The trailing separator added above keeps a sibling such as "C:\pics2" from

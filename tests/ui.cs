@@ -12,14 +12,35 @@ namespace Imgdl_c.Tests
     //Drives the program's windows the way a user does
     static class ui
     {
-        //Runs the body on its own STA thread, as the program's UI thread
+        //One STA thread runs every window, as the program's UI thread does: the framework's
+        //synchronization context (which ends the download thread) stays bound to the first one
+        static Control host;
+
+        static ui()
+        {
+            ManualResetEvent ready = new ManualResetEvent(false);
+            Control made = null;
+            Thread t = new Thread(() =>
+            {
+                made = new Control();
+                made.CreateControl();
+                ready.Set();
+                //File -> Exit ends the loop; the next test needs it again
+                while (true) Application.Run();
+            });
+            t.SetApartmentState(ApartmentState.STA);
+            t.IsBackground = true;
+            t.Start();
+            ready.WaitOne();
+            host = made;
+        }
+
+        //Runs the body on the UI thread
         public static void run(Action body)
         {
             Exception err = null;
-            Thread t = new Thread(() => { try { body(); } catch (Exception e) { err = e; } });
-            t.SetApartmentState(ApartmentState.STA);
-            t.Start();
-            if (!t.Join(60000)) throw new TimeoutException("UI thread hung");
+            IAsyncResult done = host.BeginInvoke((Action)(() => { try { body(); } catch (Exception e) { err = e; } }));
+            if (!done.AsyncWaitHandle.WaitOne(60000)) throw new TimeoutException("UI thread hung");
             if (err != null) ExceptionDispatchInfo.Capture(err).Throw();
         }
 
@@ -56,13 +77,34 @@ namespace Imgdl_c.Tests
             return item;
         }
 
+        //Clicks Download and waits until the download thread is done
+        public static void download(frmMain f)
+        {
+            get<Button>(f, "btDownload").PerformClick();
+            System.ComponentModel.BackgroundWorker worker = (System.ComponentModel.BackgroundWorker)field(f, "bgworker");
+            while (worker.IsBusy)
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+        }
+
         public static Form open(string name)
         {
-            return Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Name == name || f.Text == name);
+            return Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Name == name || f.Text == name || f.GetType().Name == name);
+        }
+
+        //Runs act and closes the message box that it shows; gives back the box's caption
+        public static string box(Action act)
+        {
+            string caption = null;
+            answer("MessageBoxForm", b => { caption = b.Text; b.Close(); });
+            act();
+            return caption;
         }
 
         //Waits on another thread for a window and hands it to act on the window's own thread
-        public static Thread answer(string name, Action<Form> act)
+        public static void answer(string name, Action<Form> act)
         {
             Thread t = new Thread(() =>
             {
@@ -79,7 +121,6 @@ namespace Imgdl_c.Tests
             });
             t.IsBackground = true;
             t.Start();
-            return t;
         }
     }
 }
