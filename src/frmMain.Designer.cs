@@ -222,6 +222,7 @@ namespace Imgdl_c
             this.bgworker.WorkerReportsProgress = true;
             this.bgworker.WorkerSupportsCancellation = true;
             this.bgworker.DoWork += new System.ComponentModel.DoWorkEventHandler(this.bgworker_DoWork);
+            this.bgworker.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.bgworker_RunWorkerCompleted);
             // 
             // prgBar
             // 

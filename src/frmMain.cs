@@ -142,8 +142,14 @@ namespace Imgdl_c
         public void statlbl(string msg, int fcolor)
         {
             // This turns off the cross-thread check for the whole application, not just this
-            // label. That lets the BackgroundWorker thread write to controls directly.
+            // label. A call from the BackgroundWorker thread is still handed to the UI thread.
             Control.CheckForIllegalCrossThreadCalls = false;
+
+            if (InvokeRequired)
+            {
+                Invoke(new Action<string, int>(statlbl), msg, fcolor);
+                return;
+            }
 
             switch (fcolor)
             {
@@ -171,6 +177,13 @@ namespace Imgdl_c
         public void statalb(string albmsg)
         {
             Control.CheckForIllegalCrossThreadCalls = false;
+
+            if (InvokeRequired)
+            {
+                Invoke(new Action<string>(statalb), albmsg);
+                return;
+            }
+
             lblAlbum.Text = albmsg + "...";
             lblAlbum.Refresh();
         }
@@ -486,8 +499,8 @@ namespace Imgdl_c
 
             try
             {
-                prgBar.Value = prgBar.Minimum;
-                prgBar.Refresh();
+                Invoke(new Action(() => prgBar.Value = prgBar.Minimum));
+                Invoke(new Action(prgBar.Refresh));
 
                 foreach (string img in dllist)
                 {
@@ -500,7 +513,7 @@ namespace Imgdl_c
                     // the loop body does not run.
                     float ftot = prgBar.Maximum * dlstep / icount;
 
-                    prgBar.Value = (int)ftot;
+                    Invoke(new Action(() => prgBar.Value = (int)ftot));
 
                     string fname = dlpath + img;
 
@@ -522,7 +535,15 @@ namespace Imgdl_c
                         continue;
                     }
 
-                    web.DownloadFile(imgur + img, fname);
+                    // A failed image is counted and the rest of the list still downloads.
+                    try
+                    {
+                        web.DownloadFile(imgur + img, fname);
+                    }
+                    catch (WebException)
+                    {
+                        fail = fail + 1;
+                    }
                 }
                 
             }
@@ -532,6 +553,11 @@ namespace Imgdl_c
                 {
                     fail = fail + 1;
                 }
+            }
+
+            if (fail > 0)
+            {
+                MessageBox.Show(fail + " of " + icount + " images could not be downloaded", "Download errors", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
 
             // This only holds when the loop ran to the end. It is also true for an empty list,
@@ -552,12 +578,12 @@ namespace Imgdl_c
                     }
                 }
 
-                txtpath.Text = "";
-                txturl.Text = "";
+                Invoke(new Action(() => txtpath.Text = ""));
+                Invoke(new Action(() => txturl.Text = ""));
             }
 
             
-            prgBar.Value = prgBar.Minimum;
+            Invoke(new Action(() => prgBar.Value = prgBar.Minimum));
             web.Dispose();
             statlbl("Ready", 1);
             return;
@@ -657,9 +683,11 @@ namespace Imgdl_c
         private void btDownload_Click(object sender, EventArgs e)
         {
             
-            // RunWorkerAsync throws InvalidOperationException if a download is already running,
-            // because nothing here checks IsBusy.
-            bgworker.RunWorkerAsync();
+            // A click while a download is running is ignored, as RunWorkerAsync would throw.
+            if (!bgworker.IsBusy)
+            {
+                bgworker.RunWorkerAsync();
+            }
         }
         
         private void bgworker_DoWork(object sender, DoWorkEventArgs e)
@@ -681,7 +709,7 @@ namespace Imgdl_c
                             // The raw text box value is kept because chkpaths has already
                             // overwritten dlpath with the single-album path.
                             string odlpath = txtpath.Text;
-                            lblAlbum.Visible = true;
+                            Invoke(new Action(() => lblAlbum.Visible = true));
 
                             // The counter is incremented inside the body, so after line 646 alb is
                             // one-based. That is why the progress text can show "alb of albcount"
@@ -733,7 +761,7 @@ namespace Imgdl_c
                                     return;
                                 }
                             }
-                            lblAlbum.Visible = false;
+                            Invoke(new Action(() => lblAlbum.Visible = false));
                             MessageBox.Show("Download complete", "Finished", MessageBoxButtons.OK, MessageBoxIcon.Information);    
                         }
                         break;
@@ -750,7 +778,11 @@ namespace Imgdl_c
 
         private void bgworker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            //do nothing here right now
+            //An error that DoWork did not catch ends the download; show it
+            if (e.Error != null)
+            {
+                statlbl(e.Error.Message, 2);
+            }
         }
 
         private void bgworker_ProgressChanged(object sender, ProgressChangedEventArgs e)
@@ -766,15 +798,14 @@ namespace Imgdl_c
         
         private void tsmAboutBut_Click(object sender, EventArgs e)
         {
-            // After the form has been closed once, a new local instance is shown and the field
-            // keeps the old one. The next click creates another.
+            // After the form has been closed, a new instance is made and kept in the field.
             if (frmAbout.Created)
             {
                 frmAbout.Show();
             }
             else
             {
-                frmAbout frmAbout = new frmAbout();
+                frmAbout = new frmAbout();
                 frmAbout.Show();
             }
         }
@@ -843,7 +874,7 @@ namespace Imgdl_c
             }
             else
             {
-                frmOptions frmOptions = new frmOptions();
+                frmOptions = new frmOptions();
                 frmOptions.Show();
             }
         }

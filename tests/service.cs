@@ -1,6 +1,7 @@
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -26,6 +27,8 @@ namespace Imgdl_c.Tests
                     frmMain f = ui.start();
                     ui.get<TextBox>(f, "txtpath").Text = dir;
                     ui.get<TextBox>(f, "txturl").Text = "https://imgur.com/a/abc12#0";
+                    //A second click while it runs is ignored
+                    ui.get<Button>(f, "btDownload").PerformClick();
                     Assert.Equal("Finished", ui.box(() => ui.download(f)));
                     Assert.Equal("Ready...", ui.get<Label>(f, "lblStatus").Text);
                     f.Close();
@@ -33,6 +36,31 @@ namespace Imgdl_c.Tests
             }
             Assert.Equal(new[] { "1.cat.png", "2.dog.png" }, Directory.GetFiles(dir).Select(Path.GetFileName).OrderBy(n => n));
             Assert.Equal("dog.png", File.ReadAllText(Path.Combine(dir, "2.dog.png")));
+        }
+
+        [Fact]
+        public void a_failed_image_is_reported_and_the_rest_still_saved()
+        {
+            reg.saveopts("", false, false, false, false);
+            string dir = folder();
+            Directory.CreateDirectory(Path.Combine(dir, "cat.png"));
+            bool warned = false;
+            using (stub s = new stub())
+            {
+                s.album("demo", "abc12", "cat.png", "dog.png");
+                ui.run(() =>
+                {
+                    frmMain f = ui.start();
+                    ui.get<TextBox>(f, "txtpath").Text = dir;
+                    ui.get<TextBox>(f, "txturl").Text = "abc12";
+                    ui.answer("Download errors", b => { warned = true; b.Close(); });
+                    ui.answer("Finished", b => b.Close());
+                    ui.download(f);
+                    f.Close();
+                });
+            }
+            Assert.True(warned);
+            Assert.True(File.Exists(Path.Combine(dir, "dog.png")));
         }
 
         [Fact]
@@ -72,7 +100,17 @@ namespace Imgdl_c.Tests
                     ui.menu(f, "Download Type", "User Album List");
                     ui.get<TextBox>(f, "txtpath").Text = dir;
                     ui.get<TextBox>(f, "txturl").Text = "demo";
+                    //The labels and boxes change on the UI thread only
+                    int main = Thread.CurrentThread.ManagedThreadId;
+                    bool elsewhere = false;
+                    foreach (string name in new[] { "lblStatus", "lblAlbum", "txtpath", "txturl" })
+                    {
+                        Control c = ui.get<Control>(f, name);
+                        c.TextChanged += (o, a) => elsewhere |= Thread.CurrentThread.ManagedThreadId != main;
+                        c.VisibleChanged += (o, a) => elsewhere |= Thread.CurrentThread.ManagedThreadId != main;
+                    }
                     Assert.Equal("Finished", ui.box(() => ui.download(f)));
+                    Assert.False(elsewhere);
                     f.Close();
                 });
             }
