@@ -310,7 +310,7 @@ namespace Imgdl_c
             this.tsmUpdate.Name = "tsmUpdate";
             this.tsmUpdate.Size = new System.Drawing.Size(202, 22);
             this.tsmUpdate.Text = "Check for update";
-            this.tsmUpdate.Click += new System.EventHandler(this.preferencesToolStripMenuItem_Click);
+            this.tsmUpdate.Click += new System.EventHandler(this.tsmUpdate_Click);
             // 
             // tsmVisit
             // 
@@ -346,7 +346,7 @@ namespace Imgdl_c
             this.tsmHelp.Name = "tsmHelp";
             this.tsmHelp.Size = new System.Drawing.Size(107, 22);
             this.tsmHelp.Text = "Help";
-            this.tsmHelp.Click += new System.EventHandler(this.tsmAboutMenu_Click);
+            this.tsmHelp.Click += new System.EventHandler(this.tsmHelp_Click);
             // 
             // toolStripSeparator1
             // 

@@ -122,7 +122,7 @@ namespace Imgdl_c
         {
             nimenu.MenuItems.Add("Center to screen", new EventHandler(centerform));
             nimenu.MenuItems.Add("-");
-            nimenu.MenuItems.Add("Check for update", new EventHandler(preferencesToolStripMenuItem_Click));
+            nimenu.MenuItems.Add("Check for update", new EventHandler(tsmUpdate_Click));
             nimenu.MenuItems.Add("Options", new EventHandler(optionsToolStripMenuItem1_Click));
             nimenu.MenuItems.Add("-");
             nimenu.MenuItems.Add("Exit", new EventHandler(tsmExitBut_Click));
@@ -791,7 +791,7 @@ namespace Imgdl_c
         }
 
         //Top Menu Items
-        private void tsmAboutMenu_Click(object sender, EventArgs e)
+        private void tsmHelp_Click(object sender, EventArgs e)
         {
             Process.Start("http://links.example/?ba47a");
         }
@@ -832,7 +832,7 @@ namespace Imgdl_c
             Process.Start("http://links.example/?73ea2");
         }
 
-        private void preferencesToolStripMenuItem_Click(object sender, EventArgs e)
+        private void tsmUpdate_Click(object sender, EventArgs e)
         {            
             chkver();
             if (newupdate == 1)
