@@ -201,11 +201,11 @@ namespace Imgdl_c
                 statlbl("Reading version", 1);
                 Stream data = wc.OpenRead(new Uri("http://updates.example/imgdl/ver.txt"));
                 StreamReader read = new StreamReader(data);
-                string imgdata = read.ReadToEnd();
+                string verdata = read.ReadToEnd();
                 wc.Dispose();
                 data.Dispose();
                 read.Dispose();
-                string[] arr = imgdata.Split(new Char[] { ':' });
+                string[] arr = verdata.Split(new Char[] { ':' });
                 string onver = arr[0];
                 string appver = System.Windows.Forms.Application.ProductVersion;
 
@@ -325,13 +325,13 @@ namespace Imgdl_c
                 WebClient dl = new WebClient();
                 Stream data = dl.OpenRead(new Uri(addr + dlcode));
                 StreamReader read = new StreamReader(data);
-                string imgdata = read.ReadToEnd();
+                string albdata = read.ReadToEnd();
                 dl.Dispose();
                 data.Dispose();
                 read.Dispose();
                 // albcount is taken from the split, so an empty reply still yields one empty
                 // entry. The loop in DoWork then runs once with an empty album code.
-                alblist = imgdata.Split(new Char[] { ':' });
+                alblist = albdata.Split(new Char[] { ':' });
                 albcount = alblist.Length;
 
                 //Error handling
@@ -507,13 +507,12 @@ namespace Imgdl_c
                     dlstep++;
                     statlbl("Downloading " + dlstep + " of " + icount, 1);
 
-                    // Integer arithmetic runs before the float conversion, so any fraction is
-                    // dropped: with Maximum 100 and 3 images, step 1 gives 100*1/3 = 33, step 2
-                    // gives 66 and step 3 gives 100. An empty list never reaches this line because
-                    // the loop body does not run.
-                    float ftot = prgBar.Maximum * dlstep / icount;
+                    // Integer arithmetic drops any fraction: with Maximum 100 and 3 images, step 1
+                    // gives 100*1/3 = 33, step 2 gives 66 and step 3 gives 100. An empty list never
+                    // reaches this line because the loop body does not run.
+                    int progress = prgBar.Maximum * dlstep / icount;
 
-                    Invoke(new Action(() => prgBar.Value = (int)ftot));
+                    Invoke(new Action(() => prgBar.Value = progress));
 
                     string fname = dlpath + img;
 
