@@ -304,7 +304,7 @@ namespace Imgdl_c
                 {
                     // Error codes not listed above are still refused by the "err_" prefix test, so
                     // any "err_" reply stops the download.
-                    return dllist[0].Contains("err_") ? false : true;
+                    return !dllist[0].Contains("err_");
                 }
             }
             catch
@@ -367,7 +367,7 @@ namespace Imgdl_c
                 }
                 else
                 {
-                    return alblist[0].Contains("err_") ? false : true;
+                    return !alblist[0].Contains("err_");
                 }
             }
             catch
@@ -710,13 +710,12 @@ namespace Imgdl_c
                             string odlpath = txtpath.Text;
                             Invoke(new Action(() => lblAlbum.Visible = true));
 
-                            // The counter is incremented inside the body, so after line 646 alb is
-                            // one-based. That is why the progress text can show "alb of albcount"
-                            // directly.
+                            // The counter is incremented inside the body, so after its first
+                            // line alb is one-based. That is why the progress text can show
+                            // "alb of albcount" directly.
                             for (int alb = 0; alb != albcount; )
                             {
                                 dlcode = alblist[alb++];
-                                dlpath = null;
 
                                 if (albumpath != "")
                                     dlpath = albumpath + odlpath + "\\" + dlcode + "\\";
