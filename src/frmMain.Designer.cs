@@ -32,14 +32,14 @@ namespace Imgdl_c
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMain));
-            this.Label6 = new System.Windows.Forms.Label();
+            this.lblSlogan = new System.Windows.Forms.Label();
             this.lblStatus = new System.Windows.Forms.Label();
             this.logoBox = new System.Windows.Forms.PictureBox();
             this.TextBox2 = new System.Windows.Forms.TextBox();
             this.GroupBox2 = new System.Windows.Forms.GroupBox();
             this.txtpath = new System.Windows.Forms.TextBox();
             this.btPath = new System.Windows.Forms.Button();
-            this.Label4 = new System.Windows.Forms.Label();
+            this.lblStep1 = new System.Windows.Forms.Label();
             this.lblStep2 = new System.Windows.Forms.Label();
             this.lblPath = new System.Windows.Forms.Label();
             this.lblStep2Directions = new System.Windows.Forms.Label();
@@ -66,7 +66,7 @@ namespace Imgdl_c
             this.tsmAbout = new System.Windows.Forms.ToolStripMenuItem();
             this.groupBox3 = new System.Windows.Forms.GroupBox();
             this.lblUpdate = new System.Windows.Forms.LinkLabel();
-            this.toolStripStatusLabel1 = new System.Windows.Forms.ToolStripStatusLabel();
+            this.tslCopyright = new System.Windows.Forms.ToolStripStatusLabel();
             this.toolStripStatusLabel3 = new System.Windows.Forms.ToolStripStatusLabel();
             this.toolStripStatusLabel4 = new System.Windows.Forms.ToolStripStatusLabel();
             this.statStrip = new System.Windows.Forms.StatusStrip();
@@ -77,16 +77,16 @@ namespace Imgdl_c
             this.statStrip.SuspendLayout();
             this.SuspendLayout();
             // 
-            // Label6
+            // lblSlogan
             // 
-            this.Label6.AutoSize = true;
-            this.Label6.BackColor = System.Drawing.Color.White;
-            this.Label6.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold);
-            this.Label6.Location = new System.Drawing.Point(84, 167);
-            this.Label6.Name = "Label6";
-            this.Label6.Size = new System.Drawing.Size(182, 13);
-            this.Label6.TabIndex = 38;
-            this.Label6.Text = "creating software...for fun!";
+            this.lblSlogan.AutoSize = true;
+            this.lblSlogan.BackColor = System.Drawing.Color.White;
+            this.lblSlogan.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold);
+            this.lblSlogan.Location = new System.Drawing.Point(84, 167);
+            this.lblSlogan.Name = "lblSlogan";
+            this.lblSlogan.Size = new System.Drawing.Size(182, 13);
+            this.lblSlogan.TabIndex = 38;
+            this.lblSlogan.Text = "creating software...for fun!";
             // 
             // lblStatus
             // 
@@ -153,15 +153,15 @@ namespace Imgdl_c
             this.btPath.UseVisualStyleBackColor = true;
             this.btPath.Click += new System.EventHandler(this.btPath_Click);
             // 
-            // Label4
+            // lblStep1
             // 
-            this.Label4.AutoSize = true;
-            this.Label4.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold);
-            this.Label4.Location = new System.Drawing.Point(9, 42);
-            this.Label4.Name = "Label4";
-            this.Label4.Size = new System.Drawing.Size(52, 13);
-            this.Label4.TabIndex = 30;
-            this.Label4.Text = "Step 1:";
+            this.lblStep1.AutoSize = true;
+            this.lblStep1.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold);
+            this.lblStep1.Location = new System.Drawing.Point(9, 42);
+            this.lblStep1.Name = "lblStep1";
+            this.lblStep1.Size = new System.Drawing.Size(52, 13);
+            this.lblStep1.TabIndex = 30;
+            this.lblStep1.Text = "Step 1:";
             // 
             // lblStep2
             // 
@@ -384,12 +384,12 @@ namespace Imgdl_c
             this.lblUpdate.VisitedLinkColor = System.Drawing.Color.ForestGreen;
             this.lblUpdate.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lblUpdate_LinkClicked);
             // 
-            // toolStripStatusLabel1
+            // tslCopyright
             // 
-            this.toolStripStatusLabel1.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold);
-            this.toolStripStatusLabel1.Name = "toolStripStatusLabel1";
-            this.toolStripStatusLabel1.Size = new System.Drawing.Size(152, 17);
-            this.toolStripStatusLabel1.Text = "© 2012 Ron Fenrevel";
+            this.tslCopyright.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold);
+            this.tslCopyright.Name = "tslCopyright";
+            this.tslCopyright.Size = new System.Drawing.Size(152, 17);
+            this.tslCopyright.Text = "© 2012 Ron Fenrevel";
             // 
             // toolStripStatusLabel3
             // 
@@ -405,7 +405,7 @@ namespace Imgdl_c
             // 
             this.statStrip.BackColor = System.Drawing.Color.Transparent;
             this.statStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.toolStripStatusLabel1,
+            this.tslCopyright,
             this.toolStripStatusLabel3,
             this.toolStripStatusLabel4});
             this.statStrip.Location = new System.Drawing.Point(0, 198);
@@ -451,14 +451,14 @@ namespace Imgdl_c
             this.Controls.Add(this.statStrip);
             this.Controls.Add(this.groupBox3);
             this.Controls.Add(this.prgBar);
-            this.Controls.Add(this.Label6);
+            this.Controls.Add(this.lblSlogan);
             this.Controls.Add(this.lblStatus);
             this.Controls.Add(this.logoBox);
             this.Controls.Add(this.TextBox2);
             this.Controls.Add(this.GroupBox2);
             this.Controls.Add(this.txtpath);
             this.Controls.Add(this.btPath);
-            this.Controls.Add(this.Label4);
+            this.Controls.Add(this.lblStep1);
             this.Controls.Add(this.lblStep2);
             this.Controls.Add(this.lblPath);
             this.Controls.Add(this.lblStep2Directions);
@@ -486,11 +486,11 @@ namespace Imgdl_c
         }
         
         #endregion
-        internal Label Label6;
+        internal Label lblSlogan;
         internal TextBox TextBox2;
         internal GroupBox GroupBox2;
         internal Button btPath;
-        internal Label Label4;
+        internal Label lblStep1;
         internal Label lblStep2;
         internal Label lblPath;
         internal Label lblStep2Directions;
@@ -510,7 +510,7 @@ namespace Imgdl_c
         private ToolStripSeparator toolStripSeparator1;
         private ToolStripMenuItem tsmAbout;
         internal GroupBox groupBox3;
-        private ToolStripStatusLabel toolStripStatusLabel1;
+        private ToolStripStatusLabel tslCopyright;
         private ToolStripStatusLabel toolStripStatusLabel3;
         private ToolStripStatusLabel toolStripStatusLabel4;
         private StatusStrip statStrip;
